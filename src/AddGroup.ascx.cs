@@ -51,8 +51,8 @@ public class View_Page_User_UserControl_AddGroup : System.Web.UI.UserControl
 
     #region [Properties]
 
-    protected new System.Web.Profile.DefaultProfile Profile { get { return (System.Web.Profile.DefaultProfile)this.Context.Profile; } }
-    protected new System.Web.HttpApplication ApplicationInstance { get { return this.Context.ApplicationInstance as System.Web.HttpApplication; } }
+    protected System.Web.Profile.DefaultProfile Profile { get { return (System.Web.Profile.DefaultProfile)this.Context.Profile; } }
+    protected System.Web.HttpApplication ApplicationInstance { get { return this.Context.ApplicationInstance; } }
     public SimpleGroupInfo AddedGroupInfo
     {
         // Each read copies the current text box and combo values over whatever was assigned
