@@ -112,14 +112,14 @@ public class View_Page_User_UserControl_AddGroup : System.Web.UI.UserControl
                            select p;
 
         // First throws if no policy has this ID. The caller must pass an existing ID.
-        PolicyItem DetailNetwork = DetailPolicy.First();
-        DetailPermission.Text = DetailNetwork.ShowPermission;
-        DetailResolution.Text = DetailNetwork.ShowResolution;
-        DetailSound.Text = DetailNetwork.ShowSound;
-        DetailAutoUpdate.Text = DetailNetwork.ShowAutoUpdate;
-        DetailClipboard.Text = DetailNetwork.ShowPolicyClipBoard;
-        DetailDrive.Text = DetailNetwork.ShowPolicyDrive;
-        DetailPerformance.Text = DetailNetwork.ShowPerformanceString;
+        PolicyItem Policy = DetailPolicy.First();
+        DetailPermission.Text = Policy.ShowPermission;
+        DetailResolution.Text = Policy.ShowResolution;
+        DetailSound.Text = Policy.ShowSound;
+        DetailAutoUpdate.Text = Policy.ShowAutoUpdate;
+        DetailClipboard.Text = Policy.ShowPolicyClipBoard;
+        DetailDrive.Text = Policy.ShowPolicyDrive;
+        DetailPerformance.Text = Policy.ShowPerformanceString;
     }
 
     #region [ Set Combo ]
